@@ -20,11 +20,11 @@ insert into staffmaster values ('S001', 'Ravi Kumar', 'CSE', 'C1', false), ('S00
 -- Books B101..B160 in the Central Library with no B115 (a gap in the run), and B120 twice (a repeated number).
 insert into bookdetails (acc_no, title, author, publisher, edition, subject, item_type, is_reference, dept_code, lib_code, price,
     pub_year, inward_type, supplier, bill_no, bill_date, book_status, remarks, rack_no, shelf_no, accession_date)
-select 'B' || (100 + n), (array['Data Structures', 'Digital Circuits', 'Linear Algebra', 'Operating Systems', 'Signals and Systems',
-        'Calculus', 'Computer Networks', 'Microprocessors'])[1 + n % 8] || ' ' || n,
+select 'B' || (100 + n), (array['Data Structures', 'Digital Circuits', 'Linear Algebra', 'Computer Networks', 'Signals and Systems',
+        'Calculus'])[1 + n % 6] || ' ' || n,
     (array['Mark Allen', 'John Smith', 'Gilbert Strang', 'Silberschatz'])[1 + n % 4],
     (array['Pearson', 'McGraw Hill', 'Wiley'])[1 + n % 3], (1 + n % 3)::text,
-    (array['Programming', 'Electronics', 'Algebra', 'Systems', 'Electronics', 'Calculus', 'Networks', 'Electronics'])[1 + n % 8],
+    (array['Programming', 'Electronics', 'Algebra', 'Networks', 'Signals', 'Calculus'])[1 + n % 6],
     'Books', n % 5 = 0, (array['CSE', 'ECE', 'MAT'])[1 + n % 3], 'L1', 200 + n * 5, 2010 + n % 12,
     case when n % 6 = 0 then 'Donation' else 'Purchase' end,
     case when n % 6 = 0 then 'Alumni Donor' when n % 2 = 0 then 'Book House' else 'City Traders' end,

@@ -44,6 +44,13 @@ public sealed class PageClient
 
     public IElement Get(string id) => Find(id) ?? throw new InvalidOperationException(id + " is not on the page");
 
+    /// <summary>The control's input; for a radio button list, its first button, which carries the list's name.</summary>
+    private IElement Named(string id)
+    {
+        var element = Find(id);
+        return element?.GetAttribute("name") != null ? element : Page.QuerySelector($"[id$='_{id}_0']") ?? Get(id);
+    }
+
     public bool Shown(string id) => Find(id) != null;
 
     public bool Enabled(string id) => !Get(id).HasAttribute("disabled");
@@ -65,14 +72,14 @@ public sealed class PageClient
     /// <summary>Types into a text box or chooses an option of a list or radio button list.</summary>
     public PageClient Set(string id, string value)
     {
-        var element = Find(id) ?? Page.QuerySelector($"[id$='_{id}_0']");
-        changes[element.GetAttribute("name")] = value;
+        changes[Named(id).GetAttribute("name")] = value;
         return this;
     }
 
     public PageClient Tick(string id, bool ticked = true)
     {
-        changes[Get(id).GetAttribute("name")] = ticked ? "on" : null;
+        var box = Get(id);
+        changes[box.GetAttribute("name")] = ticked ? box.GetAttribute("value") ?? "on" : null;
         return this;
     }
 
@@ -103,8 +110,7 @@ public sealed class PageClient
     {
         var form = Form();
         form.RemoveAll(p => p.Key is "__EVENTTARGET" or "__EVENTARGUMENT");
-        var element = Find(id) ?? Page.QuerySelector($"[id$='_{id}_0']");
-        form.Add(new("__EVENTTARGET", element?.GetAttribute("name") ?? id));
+        form.Add(new("__EVENTTARGET", Named(id).GetAttribute("name")));
         form.Add(new("__EVENTARGUMENT", argument));
         return Post(form);
     }
