@@ -110,7 +110,8 @@ public sealed class PageClient
     {
         var form = Form();
         form.RemoveAll(p => p.Key is "__EVENTTARGET" or "__EVENTARGUMENT");
-        form.Add(new("__EVENTTARGET", Named(id).GetAttribute("name")));
+        var element = Named(id);
+        form.Add(new("__EVENTTARGET", element.GetAttribute("name") ?? element.Id[..^id.Length].Replace('_', '$') + id));
         form.Add(new("__EVENTARGUMENT", argument));
         return Post(form);
     }

@@ -102,6 +102,9 @@ public partial class LibraryMod_TransactionReport : System.Web.UI.Page
     {
         ScriptManager1.RegisterPostBackControl(btnExcel);
         ScriptManager1.RegisterPostBackControl(btnprintmasterhed);
+        // The alert's panel appears inside updatepanel5's partial update; Mono lists an "Always"
+        // panel among the panels to refresh, which the browser refuses for a panel not yet shown.
+        updatepanelbtn2.UpdateMode = UpdatePanelUpdateMode.Conditional;
         gridview1.PageIndexChanging += gridview1_PageIndexChanging;
         gridview2.ShowHeader = true;
         gridview2.AllowPaging = true;
