@@ -110,6 +110,7 @@ public class FilterTests
         await page.Tick("cbfrom").PostBack("cbfrom");
         Assert.True(page.Enabled("txt_fromdate1") && page.Enabled("txt_todate1"));
         await page.Set("ddlselectfor", "Student").PostBack("ddlselectfor");
+        Assert.False(page.Enabled("ddlbatch"));
         await page.Tick("cbbatch").PostBack("cbbatch");
         Assert.True(page.Enabled("ddlbatch"));
         await page.Set("ddlreporttype", "Book Purchase").PostBack("ddlreporttype");

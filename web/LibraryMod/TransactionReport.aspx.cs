@@ -126,6 +126,13 @@ public partial class LibraryMod_TransactionReport : System.Web.UI.Page
         ShowFilters();
     }
 
+    protected void Page_PreRender(object sender, EventArgs e)
+    {
+        // Mono renders a disabled list without its disabled attribute: write it for the lists that are switched.
+        foreach (ListControl list in new ListControl[] { ddldept, ddlbatch, ddloperator })
+            if (list.Enabled) list.Attributes.Remove("disabled"); else list.Attributes["disabled"] = "disabled";
+    }
+
     // ---- data access ----
 
     private static DataTable Select(string sql, IList<object> values)
