@@ -2822,7 +2822,7 @@ namespace ASP {
             @__ctrl.ID = "gridview2";
             @__ctrl.ShowFooter = false;
             @__ctrl.AutoGenerateColumns = true;
-            // Header row is hidden, so the "S.No" and "select" header texts are never shown.
+            // Header row is hidden here; the code-behind turns it on when it binds a report.
             @__ctrl.ShowHeader = false;
             @__ctrl.Attributes["Style"] = "height: auto; width: auto;";
             @__ctrl.Font.Names = new string[] {

@@ -112,15 +112,15 @@ public partial class LibraryMod_TransactionReport : System.Web.UI.Page
         if (IsPostBack) return;
         Fill(ddlCollege, false, "select collname, college_code from collinfo order by college_code");
         Fill(ddlcollegenew, false, "select collname, college_code from collinfo order by college_code");
-        Items(ddlreporttype, ReportTypes);
-        Items(ddlselectfor, "All", "Student", "Staff");
-        Items(ddlsearchby, "Roll No", "Name");
-        Items(ddlaccno, "More Than", "Less Than", "Equal To", "Between");
-        Items(ddltype, "All", "Books", "Journals", "Non-Book Materials");
-        Items(ddldepttype, "All", "Reference Books", "Text Books");
-        Items(ddlstatus1, "All", "Reserved", "Issued", "Cancelled");
-        Items(ddlheader, "---Select---", "Roll No", "Reg No", "Name");
-        Items(ddloperator, "---Select---", "Contains", "Starts With", "Ends With");
+        AddItems(ddlreporttype, ReportTypes);
+        AddItems(ddlselectfor, "All", "Student", "Staff");
+        AddItems(ddlsearchby, "Roll No", "Name");
+        AddItems(ddlaccno, "More Than", "Less Than", "Equal To", "Between");
+        AddItems(ddltype, "All", "Books", "Journals", "Non-Book Materials");
+        AddItems(ddldepttype, "All", "Reference Books", "Text Books");
+        AddItems(ddlstatus1, "All", "Reserved", "Issued", "Cancelled");
+        AddItems(ddlheader, "---Select---", "Roll No", "Reg No", "Name");
+        AddItems(ddloperator, "---Select---", "Contains", "Starts With", "Ends With");
         txt_fromdate1.Text = txt_todate1.Text = DateTime.Today.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
         LoadCollegeLists();
         ShowFilters();
@@ -177,7 +177,7 @@ public partial class LibraryMod_TransactionReport : System.Web.UI.Page
         }
     }
 
-    private static void Items(ListControl list, params string[] texts)
+    private static void AddItems(ListControl list, params string[] texts)
     {
         list.Items.Clear();
         foreach (string text in texts) list.Items.Add(text);
