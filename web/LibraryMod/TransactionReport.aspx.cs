@@ -148,11 +148,6 @@ public partial class LibraryMod_TransactionReport : System.Web.UI.Page
         }
     }
 
-    private static DataTable Select(string sql, params object[] values)
-    {
-        return Select(sql, (IList<object>)values);
-    }
-
     /// <summary>Conditions joined with "and"; each value becomes a parameter named in place of {0}, {1}, ...</summary>
     private sealed class Where
     {
@@ -216,41 +211,47 @@ public partial class LibraryMod_TransactionReport : System.Web.UI.Page
         Fill(ddldept, true, "select dept_name, dept_code from department where college_code = @p0 order by dept_name", College);
         Fill(chklstdept, false, "select dept_name, dept_code from department where college_code = @p0 order by dept_name", College);
         Fill(ddlbatch, false, "select distinct batch_year from registration where college_code = @p0 order by 1 desc", College);
-        Fill(ddlsubject, true, BookValues("subject"), College);
-        Fill(ddlstatus, true, BookValues("book_status"), College);
-        Fill(ddlinwardtype, true, BookValues("inward_type"), College);
-        Fill(ddlsupplier, true, BookValues("supplier"), College);
-        Fill(ddlremarks, true, BookValues("remarks"), College);
+        FillBookValues(ddlsubject, "subject", CollegeBooks());
+        FillBookValues(ddlstatus, "book_status", CollegeBooks());
+        FillBookValues(ddlinwardtype, "inward_type", CollegeBooks());
+        FillBookValues(ddlsupplier, "supplier", CollegeBooks());
+        FillBookValues(ddlremarks, "remarks", CollegeBooks());
         chkdept.Checked = false;
         txtdept.Text = "---Select---";
         LoadRacks();
     }
 
-    private static string BookValues(string column)
+    /// <summary>Fills a list with All and the distinct non-empty values of a book column among the books the conditions keep.</summary>
+    private static void FillBookValues(ListControl list, string column, Where where)
     {
-        return "select distinct b." + column + " from bookdetails b join library l on l.lib_code = b.lib_code" +
-            " where l.college_code = @p0 and coalesce(b." + column + ", '') <> '' order by 1";
+        where.And("coalesce(b." + column + ", '') <> ''");
+        Fill(list, true, "select distinct b." + column + " from bookdetails b join library l on l.lib_code = b.lib_code" + where + " order by 1",
+            where.Values.ToArray());
+    }
+
+    private Where CollegeBooks()
+    {
+        return new Where().And("l.college_code = {0}", College);
     }
 
     private Where BookScope()
     {
-        var where = new Where().And("l.college_code = {0}", College);
+        Where where = CollegeBooks();
         if (Selected(ddllibrary) != null) where.And("b.lib_code = {0}", Selected(ddllibrary));
         return where;
     }
 
     private void LoadRacks()
     {
-        Where where = BookScope().And("coalesce(b.rack_no, '') <> ''");
-        Fill(ddlrackno, true, "select distinct b.rack_no from bookdetails b join library l on l.lib_code = b.lib_code" + where + " order by 1", where.Values.ToArray());
+        FillBookValues(ddlrackno, "rack_no", BookScope());
         LoadShelves();
     }
 
     private void LoadShelves()
     {
-        Where where = BookScope().And("coalesce(b.shelf_no, '') <> ''");
+        Where where = BookScope();
         if (Selected(ddlrackno) != null) where.And("b.rack_no = {0}", Selected(ddlrackno));
-        Fill(ddlshelfno, true, "select distinct b.shelf_no from bookdetails b join library l on l.lib_code = b.lib_code" + where + " order by 1", where.Values.ToArray());
+        FillBookValues(ddlshelfno, "shelf_no", where);
     }
 
     // ---- filters ----
@@ -313,9 +314,9 @@ public partial class LibraryMod_TransactionReport : System.Web.UI.Page
 
     protected void ddldept_SelectedIndexChanged(object sender, EventArgs e)
     {
-        Where where = new Where().And("l.college_code = {0}", College).And("coalesce(b.subject, '') <> ''");
+        Where where = CollegeBooks();
         if (Selected(ddldept) != null) where.And("b.dept_code = {0}", Selected(ddldept));
-        Fill(ddlsubject, true, "select distinct b.subject from bookdetails b join library l on l.lib_code = b.lib_code" + where + " order by 1", where.Values.ToArray());
+        FillBookValues(ddlsubject, "subject", where);
     }
 
     protected void ddlselectfor_SelectedIndexChanged(object sender, EventArgs e)
