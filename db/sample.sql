@@ -48,10 +48,10 @@ insert into bookdetails (acc_no, title, author, publisher, edition, subject, ite
     ('P602', 'Organic Chemistry', 'Morrison', 'Pearson', '6', 'Chemistry', 'Books', true, 'CHE', 'L3', 700, 2016,
         'Purchase', 'Science Books', 3001, current_date - 200, 'Available', '', 'P1', 'S2', current_date - 200);
 
--- 56 returned issues in the Central Library.
+-- 57 returned issues in the Central Library.
 insert into borrow (acc_no, lib_code, member_code, is_staff, borrow_date, due_date, return_date)
 select 'B' || (100 + n), 'L1', '24CS' || lpad(n::text, 3, '0'), false, current_date - 80 + n, current_date - 66 + n, current_date - 70 + n
-from generate_series(1, 58) n where n not in (15, 20);
+from generate_series(1, 58) n where n <> 15;
 insert into borrow (acc_no, lib_code, member_code, is_staff, borrow_date, due_date, return_date, lost_date, lost_mode, fine) values
     -- an overnight issue, not returned
     ('B101', 'L1', '24CS001', false, current_date - 3, current_date - 2, null, null, null, 0),

@@ -25,7 +25,7 @@ public class ExportTests
         await page.Set("txtexcelname1", "Issued(2026)").Click("btnExcel1");
         Assert.Contains("Issued(2026).xlsx", page.Response.Content.Headers.ContentDisposition?.ToString());
         var rows = Workbook(page);
-        Assert.Equal(67, rows.Count);
+        Assert.Equal(68, rows.Count);
         Assert.Equal(new[] { "Sno", "Acc No", "Title", "Member Code", "Name", "Issue Date", "Due Date", "Return Date", "Library" }, rows[0].Keys);
         Assert.Equal("B101", rows[0]["Acc No"]?.ToString());
     }
@@ -70,7 +70,7 @@ public class ExportTests
     {
         var page = await IssuedBooks(cumulative: true);
         await page.Set("txtexcelname", "Cumulative").Click("btnExcel");
-        Assert.Equal(new[] { "1|Central Library|62|2|64", "2|Science Library|0|3|3" },
+        Assert.Equal(new[] { "1|Central Library|63|2|65", "2|Science Library|0|3|3" },
             Workbook(page).Select(row => string.Join("|", row.Values)));
         await page.Click("btnprintmasterhed");
         Assert.Equal(new[] { "Sno", "Library", "Students", "Staff", "Total" }, page.Rows("Printcontrol")[0]);

@@ -179,7 +179,7 @@ public class ReportTests
         Assert.True(page.Shown("print"));
         Assert.Equal(new[] {
             new[] { "Sno", "Library", "Students", "Staff", "Total" },
-            new[] { "1", "Central Library", "62", "2", "64" },
+            new[] { "1", "Central Library", "63", "2", "65" },
             new[] { "2", "Science Library", "0", "3", "3" } }, page.Rows("spreadDet1").Select(row => row.ToArray()));
     }
 
@@ -190,12 +190,12 @@ public class ReportTests
         await page.Click("btn_go");
         Assert.Equal(50, Grid(page).Count(row => row.Length > 1));
         Assert.Equal("Page 1 of 2", page.Text("lbl_pagecnt"));
-        Assert.Equal("Total Records: 67", page.Text("lbl_totrecord"));
+        Assert.Equal("Total Records: 68", page.Text("lbl_totrecord"));
         Assert.True(page.Shown("chkGridSelectAll") && page.Shown("rptprint1"));
         await page.PostBack("gridview2", "Page$2");
         Assert.Equal("Page 2 of 2", page.Text("lbl_pagecnt"));
         Assert.Equal("51", page.Rows("gridview2")[1][0]);
-        Assert.Equal(17, Grid(page).Count(row => row.Length > 1));
+        Assert.Equal(18, Grid(page).Count(row => row.Length > 1));
     }
 
     [Fact]

@@ -43,7 +43,7 @@ public partial class LibraryMod_TransactionReport : System.Web.UI.Page
     private const string AccNumber = "coalesce(substring(b.acc_no from '[0-9]+$'), '0')::int";
 
     private const string BorrowJoins = @" from borrow br
-        join bookdetails b on b.acc_no = br.acc_no and b.lib_code = br.lib_code
+        join bookdetails b on b.book_id = (select min(book_id) from bookdetails where acc_no = br.acc_no and lib_code = br.lib_code)
         join library l on l.lib_code = br.lib_code
         left join registration r on not br.is_staff and r.roll_no = br.member_code
         left join degree g on g.degree_code = r.degree_code
