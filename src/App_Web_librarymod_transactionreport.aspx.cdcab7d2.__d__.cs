@@ -2303,7 +2303,7 @@ namespace ASP {
         private void @__BuildControl__control29(global::System.Web.UI.WebControls.TableItemStyle @__ctrl) {
             // Header color is RGB 12, 166, 202, the same color as the #0CA6CA borders of the alert
             // box (0x0C = 12, 0xA6 = 166, 0xCA = 202).
-            @__ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            @__ctrl.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
             @__ctrl.ForeColor = System.Drawing.Color.White;
         }
         
@@ -2720,13 +2720,11 @@ namespace ASP {
         }
         
         public void @__DataBinding__control35(object sender, EventArgs e) {
-            System.Web.UI.WebControls.Label Label13;
-            Label13 = ((System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.IDataItemContainer Container;
-            Container = ((System.Web.UI.IDataItemContainer)(Label13.BindingContainer));
+            System.Web.UI.WebControls.Label dataBindingExpressionBuilderTarget;
+            dataBindingExpressionBuilderTarget = ((System.Web.UI.WebControls.Label)(sender));
             // Reads the "Sno" field of the bound row. The data source must contain a column of
             // that name, or binding throws for each row.
-            Label13.Text = System.Convert.ToString(this.Eval("Sno"), System.Globalization.CultureInfo.CurrentCulture);
+            dataBindingExpressionBuilderTarget.Text = System.Convert.ToString(this.Eval("Sno"), System.Globalization.CultureInfo.CurrentCulture);
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2789,7 +2787,7 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.TemplateField();
             @__ctrl.ItemTemplate = new global::System.Web.UI.CompiledBindableTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control37), null);
             @__ctrl.HeaderText = "select";
-            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
             @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
             @__ctrl.HeaderStyle.Width = new global::System.Web.UI.WebControls.Unit(100D, global::System.Web.UI.WebControls.UnitType.Pixel);
             this.@__BuildControl__control39(@__ctrl.ItemStyle);
@@ -2808,7 +2806,7 @@ namespace ASP {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control40(global::System.Web.UI.WebControls.TableItemStyle @__ctrl) {
-            @__ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            @__ctrl.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
             @__ctrl.ForeColor = System.Drawing.Color.Black;
         }
         
